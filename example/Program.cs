@@ -14,7 +14,7 @@ namespace Utility
             DataSplitter.splitInt32(-2, ref b1, ref b2, ref b3, ref b4);
             Console.WriteLine($"splitInt32(-2): 0x{b1:X2} 0x{b2:X2} 0x{b3:X2} 0x{b4:X2}");
             foreach (double t in new[] { 20.0, 30.0, 40.0, 70.0, double.NaN })
-                Console.WriteLine($"FattoreTermicoSOH({t}): {FunzioniAnalisi.FattoreTermicoSOH(t)}");
+                Console.WriteLine(FormattableString.Invariant($"FattoreTermicoSOH({t}): {FunzioniAnalisi.FattoreTermicoSOH(t)}"));
             Console.WriteLine($"LivelloUtente.Service = {(byte)settings.LivelloUtente.Service}");
             Console.WriteLine($"TemperaturaAttiva.TMax = {(int)settings.TemperaturaAttiva.TMax}");
         }
